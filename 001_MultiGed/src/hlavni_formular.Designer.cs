@@ -333,6 +333,7 @@ namespace MultiGed
             this.kopírovatVlaky_menu.ShortcutKeyDisplayString = "Ctrl+K";
             this.kopírovatVlaky_menu.Size = new System.Drawing.Size(187, 22);
             this.kopírovatVlaky_menu.Text = "Kopírovat vlaky";
+            this.kopírovatVlaky_menu.Click += new System.EventHandler(this.kopírovatVlakyToolStripMenuItem_Click);
             // 
             // napovedaToolStripMenuItem
             // 
@@ -640,6 +641,7 @@ namespace MultiGed
             this.KopirovaTtoolStrip.Name = "KopirovaTtoolStrip";
             this.KopirovaTtoolStrip.Size = new System.Drawing.Size(23, 22);
             this.KopirovaTtoolStrip.Text = "Kopírovat vlak";
+            this.KopirovaTtoolStrip.Click += new System.EventHandler(this.kopirovat_menu_Click);
             // 
             // KopirovatVlakYtoolStrip
             // 

@@ -60,7 +60,7 @@ namespace MultiGed
 
         public string vrat_nazev_schema()
         {
-            return Path.Combine(pracovniAdresar, "data\\" + oblast_.nazev + ".png").ToString();
+            return Path.Combine(pracovniAdresar, "data", oblast_.nazev + ".png").ToString();
         }
 
         private void SetZmenenaData(bool zmd, string filename)
@@ -478,7 +478,7 @@ namespace MultiGed
         {
             if (oblast_ != null)
             {
-                string nazev = Path.Combine(staticVar.pracovniAdresar, "data\\" + staticVar.oblast_.nazev + ".gif");
+                string nazev = Path.Combine(staticVar.pracovniAdresar, "data", staticVar.oblast_.nazev + ".gif");
                 velke_schema sch = new velke_schema(nazev);
                 sch.ShowDialog();
             }

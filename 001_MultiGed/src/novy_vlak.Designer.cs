@@ -735,6 +735,7 @@ namespace MultiGed
             0,
             0});
             this.cis_vlaku.Enter += new System.EventHandler(this.cis_vlaku_Enter);
+            this.cis_vlaku.Leave += new System.EventHandler(this.cis_vlaku_Leave);
             this.cis_vlaku.ValueChanged += new System.EventHandler(this.cis_vlaku_ValueChanged);
             // 
             // varovani_pouzit_Lv

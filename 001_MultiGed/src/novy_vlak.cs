@@ -834,7 +834,7 @@ namespace MultiGed
 
         private void schema_Click(object sender, EventArgs e)
         {
-            string soubor = Path.Combine(hlavni_formular.staticVar.pracovniAdresar, "data\\" + hlavni_formular.staticVar.oblast_.nazev + ".gif");
+            string soubor = Path.Combine(hlavni_formular.staticVar.pracovniAdresar, "data", hlavni_formular.staticVar.oblast_.nazev + ".gif");
             velke_schema vsch = new velke_schema(soubor);
             vsch.ShowDialog();
         }
