@@ -1,16 +1,84 @@
+using System;
 using System.IO;
+using MultiGed;
 using Xunit;
 
 namespace Testy
 {
     public class OblastTest
     {
-        [Fact]
-        public void CteIniPresNahradu()
+        static oblast Multikon()
         {
-            var o = new MultiGed.oblast(Path.Combine(System.AppContext.BaseDirectory, "data\\multikon.ini"));
+            return new oblast(Path.Combine(AppContext.BaseDirectory, "data\\multikon.ini"));
+        }
+
+        [Fact]
+        public void OblastCteIniPresNahraduKernel32()
+        {
+            oblast o = Multikon();
+            Assert.Equal("multikon", o.nazev);
             Assert.Equal("0", o.index);
-            Assert.Equal("Horní Lhota", o.data[0]);
+            Assert.Equal(new[] { "Horní Lhota", "Hrádek výhybna", "Dolní Ves", "Mostek", "Krásná Hora", "Podhradí", "Zálesí" }, o.data);
+            Assert.Equal("ACEG", o.mapa_oblasti.stan_vych);
+            Assert.Equal("S", o.mapa_oblasti.urci_smer(new uzel("C"), new uzel("F")));
+            Assert.Equal("L", o.mapa_oblasti.urci_smer(new uzel("F"), new uzel("C")));
+            Assert.Equal(6, o.pocit_JD.vzdalenosti.Count);
+            Assert.Equal("FG60", o.pocit_JD.rychlosti[5]);
+        }
+
+        [Fact]
+        public void NahradaKernel32HledaBezOhleduNaVelikostAMezeryJinakVychoziHodnotu()
+        {
+            string ini = Path.Combine(Path.GetTempPath(), "oblast_test.ini");
+            File.WriteAllText(ini, "; pozn\r\n[ Ostatni ]\r\n  index = 7 \r\nSTAN_VSE=AB\r\nPOCET_USEKU=1\r\n[stanice]\r\nA=Dlouha " + new string('x', 300) + "\r\nb=Krátká\r\n[useky]\r\n1=AB5\r\n[rychlosti]\r\n");
+            // cesta tak, jak ji skládá hlavní okno: oddělovač '\'
+            oblast o = new oblast(Path.GetDirectoryName(ini) + "\\oblast_test.ini");
+            Assert.Equal("7", o.index);
+            Assert.Equal(254, o.data[0].Length);
+            Assert.Equal("Krátká", o.data[1]);
+            Assert.Equal("", o.mapa_oblasti.nezastavky);
+            Assert.Equal(new[] { "AB5" }, o.pocit_JD.vzdalenosti);
+            Assert.Empty(o.pocit_JD.rychlosti);
+            File.Delete(ini);
+        }
+
+        [Fact]
+        public void ChybejiciSouborOblastiVyhodiVyjimku()
+        {
+            Assert.ThrowsAny<Exception>(() => new oblast(Path.Combine(AppContext.BaseDirectory, "data\\neni.ini")));
+        }
+
+        [Fact]
+        public void GrafNajdeTrasuAUvrat()
+        {
+            graf g = Multikon().mapa_oblasti;
+
+            var primo = g.najdi_cestu("A", "G", null);
+            Assert.Equal("ABCFG", string.Concat(primo.ConvertAll(c => c.uzel.nazev)));
+            Assert.True(primo.TrueForAll(c => c.smer == "S" && !c.uvrat));
+
+            // Krásná Hora -> Zálesí jen s úvratí v Dolní Vsi
+            var s_uvrati = g.najdi_cestu("E", "G", null);
+            Assert.Equal("EDCFG", string.Concat(s_uvrati.ConvertAll(c => c.uzel.nazev)));
+            Assert.Equal(new[] { "C" }, s_uvrati.FindAll(c => c.uvrat).ConvertAll(c => c.uzel.nazev));
+
+            // přes zadanou stanici: tam a zpět s úvratí v ní
+            var pres = g.najdi_cestu("A", "A", "D");
+            Assert.Equal("ABCDCBA", string.Concat(pres.ConvertAll(c => c.uzel.nazev)));
+            Assert.True(pres[3].uvrat);
+
+            Assert.Null(g.najdi_cestu("A", "X", null));
+        }
+
+        [Fact]
+        public void JizdniDobaZDelkyARychlosti()
+        {
+            pocitac_JD jd = Multikon().pocit_JD;
+            // CD: 5100 m, traťová 80 km/h (1333 m/min) pod vmax 100 km/h
+            Assert.Equal(5100 / (80 * 16.667), jd.vrat_jizdni_dobu("D", "C", 28 * 60), 6);
+            // AB: 4200 m, traťová 100 km/h, vlak smí jen 60 km/h (17 m/s)
+            Assert.Equal(4200.0 / (17 * 60), jd.vrat_jizdni_dobu("A", "B", 17 * 60), 6);
+            Assert.True(double.IsNaN(jd.vrat_jizdni_dobu("A", "G", 1000)));
         }
     }
 }
