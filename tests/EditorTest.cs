@@ -13,7 +13,7 @@ namespace Testy
 
         public void Dispose()
         {
-            f.Dispose();
+            Gui.Uklid();
         }
 
         /// <summary>
@@ -96,6 +96,171 @@ namespace Testy
 
             Gui.Prvek<TabControl>(f, "zalozky").SelectedIndex = 1;
             Assert.True(CernychBodu(Gui.Prvek<Bitmap>(f, "GVD")) > 20);
+        }
+
+        [Fact]
+        public void UlozenyGrafikonSeZnovuOtevre()
+        {
+            Gui.Klik(f, "multikonToolStripMenuItem");
+            PridejVlak("Horní Lhota", "Krásná Hora", 1201);
+            string soubor = Path.Combine(Path.GetTempPath(), "gvd" + Guid.NewGuid().ToString("N").Substring(0, 5) + ".dat");
+            string zprava = null;
+            Gui.PriSouborovemDialogu(Gui.Prvek<SaveFileDialog>(f, "ulozitSoubor"), soubor);
+            Gui.PriZprave(DialogResult.OK, t => zprava = t);
+            Gui.Klik(f, "UlozitJakotoolStripMenuItem");
+            Assert.StartsWith("Nezadali jste žádný vlak s náhodným vstupem", zprava);
+            Assert.Equal(new[] { f.radkyVlaku[0].export() }, File.ReadAllLines(soubor));
+            Assert.EndsWith(Path.GetFileName(soubor) + " | MultiGed", f.Text);
+
+            Gui.PriSouborovemDialogu(Gui.Prvek<OpenFileDialog>(f, "otevritSoubor"), soubor);
+            Gui.Klik(f, "otevMultikonToolStripMenuItem");
+            radek v = Assert.Single(f.radkyVlaku);
+            Assert.Equal("1201", v.cis_vlaku);
+            DataGridViewRow r = Gui.Prvek<DataGridView>(f, "seznamVlaku").Rows[0];
+            Assert.Equal(new object[] { "Os", " 1201", "08:00", "Horní Lhota", "Krásná Hora" },
+                new[] { r.Cells[0].Value, r.Cells[1].Value, r.Cells[4].Value, r.Cells[5].Value, r.Cells[7].Value });
+            File.Delete(soubor);
+        }
+
+        [Fact]
+        public void MapaOblastiSeZobrazi()
+        {
+            Gui.Klik(f, "multi2ToolStripMenuItem");
+            Gui.Prvek<TabControl>(f, "zalozky").SelectedIndex = 1;
+            Size mapa = Size.Empty;
+            Gui.PriDialogu<velke_schema>(m =>
+            {
+                mapa = Gui.Prvek<PictureBox>(m, "schema").Image.Size;
+                m.Close();
+            });
+            Gui.Klik(f, "btn_ukazMapu");
+            Assert.Equal(new Size(640, 400), mapa);
+        }
+
+        [Fact]
+        public void KopirovatVlakyPridaKopieSPosunemCasuACisla()
+        {
+            Gui.Klik(f, "multikonToolStripMenuItem");
+            PridejVlak("Horní Lhota", "Krásná Hora", 1201, "2300");
+            Gui.PriDialogu<form_kopirovat_vlaky>(k =>
+            {
+                Gui.Prvek<NumericUpDown>(k, "pocet_kopii").Value = 2;
+                Gui.Prvek<NumericUpDown>(k, "prirustek_hod").Value = 1;
+                Gui.Prvek<NumericUpDown>(k, "prirustek_min").Value = 30;
+                Gui.Klik(k, "btn_OK");
+            });
+            Gui.Klik(f, "kopírovatVlaky_menu");
+            Assert.Equal(new[] { "2300 1201", "0030 1203", "0200 1205" }, f.radkyVlaku.ConvertAll(v => v.cas_odj + " " + v.cis_vlaku));
+            Assert.EndsWith("*", f.Text.Split('|')[0].Trim());
+        }
+
+        [Fact]
+        public void KopirovatVlakZPaneluPridaJenZmenenouKopii()
+        {
+            Gui.Klik(f, "multikonToolStripMenuItem");
+            PridejVlak("Horní Lhota", "Krásná Hora", 1201);
+            Gui.PriDialogu<novy_vlak>(d => Gui.Klik(d, "button_OK"));
+            Gui.Klik(f, "KopirovaTtoolStrip");
+            Assert.Single(f.radkyVlaku);
+
+            Gui.PriDialogu<novy_vlak>(d =>
+            {
+                Assert.Equal("Kopírovat vlak", d.Text);
+                Gui.Prvek<NumericUpDown>(d, "cis_vlaku").Value = 1203;
+                Gui.Klik(d, "button_OK");
+            });
+            Gui.Prvek<DataGridView>(f, "seznamVlaku").Rows[0].Selected = true;
+            Gui.Klik(f, "KopirovaTtoolStrip");
+            Assert.Equal(new[] { "1201", "1203" }, f.radkyVlaku.ConvertAll(v => v.cis_vlaku));
+            Assert.Equal(f.radkyVlaku[0].trasa_vlaku, f.radkyVlaku[1].trasa_vlaku);
+        }
+
+        [Fact]
+        public void PouziteCisloVlakuHlasiPriOdchoduZPole()
+        {
+            Gui.Klik(f, "multikonToolStripMenuItem");
+            PridejVlak("Horní Lhota", "Krásná Hora", 1201);
+            bool varovani = false;
+            Gui.PriDialogu<novy_vlak>(d =>
+            {
+                NumericUpDown cis_vlaku = Gui.Prvek<NumericUpDown>(d, "cis_vlaku");
+                Label pouzit = Gui.Prvek<Label>(d, "varovani_pouzit");
+                cis_vlaku.Value = 1201;
+                pouzit.Visible = false;
+                Gui.Zavolej(cis_vlaku, "OnLeave", EventArgs.Empty);
+                varovani = pouzit.Visible;
+                d.Close();
+            });
+            Gui.Klik(f, "novy_menu");
+            Assert.True(varovani);
+        }
+
+        [Fact]
+        public void KlavesyUpravujiAMazouVlaky()
+        {
+            Gui.Klik(f, "multikonToolStripMenuItem");
+            PridejVlak("Horní Lhota", "Krásná Hora", 1201);
+            Gui.PriDialogu<novy_vlak>(d =>
+            {
+                Assert.Equal("Upravit vlak", d.Text);
+                d.setCasOdj("0915");
+                Gui.Klik(d, "button_OK");
+            });
+            Gui.Zavolej(f, "seznamVlaku_KeyDown", f, new KeyEventArgs(Keys.Enter));
+            Assert.Equal("0915", Assert.Single(f.radkyVlaku).cas_odj);
+
+            Gui.PriZprave(DialogResult.Yes);
+            Gui.Zavolej(f, "seznamVlaku_KeyDown", f, new KeyEventArgs(Keys.Delete));
+            Assert.Empty(f.radkyVlaku);
+            Assert.Empty(Gui.Prvek<DataGridView>(f, "seznamVlaku").Rows);
+        }
+
+        [Fact]
+        public void ObrazekNJRSeUlozi()
+        {
+            Gui.Klik(f, "multikonToolStripMenuItem");
+            Gui.Prvek<TabControl>(f, "zalozky").SelectedIndex = 1;
+            Gui.Klik(f, "btn_vpred");
+            Gui.Klik(f, "btn_vpred_malo");
+            SaveFileDialog dialog = Gui.Prvek<SaveFileDialog>(f, "ulozitNJR");
+            string soubor = Path.Combine(Path.GetTempPath(), "njr" + Guid.NewGuid().ToString("N").Substring(0, 5) + ".png");
+            string navrh = null;
+            Gui.PriSouborovemDialogu(dialog, soubor, n => navrh = n);
+            Gui.Klik(f, "btn_ulozNJR");
+            // o 3 + 1 hodinu vpřed
+            Assert.Equal("NJR_multikon_04-07", navrh);
+            using (Bitmap b = new Bitmap(soubor))
+                Assert.Equal(Gui.Prvek<Panel>(f, "panel1").Size, b.Size);
+            File.Delete(soubor);
+        }
+
+        [Fact]
+        public void NapovedaOteviraPdfPresXdgOpen()
+        {
+            string slozka = Path.Combine(Path.GetTempPath(), "xdg" + Guid.NewGuid().ToString("N").Substring(0, 5));
+            Directory.CreateDirectory(slozka);
+            string zaznam = Path.Combine(slozka, "otevreno.txt");
+            File.WriteAllText(Path.Combine(slozka, "xdg-open"), "#!/bin/sh\necho \"$1\" >> " + zaznam + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(slozka, "xdg-open")).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", slozka + ":" + path);
+            try
+            {
+                Gui.Klik(f, "multiGedToolStripMenuItem");
+                Gui.Klik(f, "tvorbaGVDToolStripMenuItem");
+                Gui.Klik(f, "multikonToolStripMenuItem");
+                Gui.PriDialogu<novy_vlak>(d => { Gui.Klik(d, "napoveda"); d.Close(); });
+                Gui.Klik(f, "novy_menu");
+                for (int i = 0; i < 50 && (!File.Exists(zaznam) || File.ReadAllLines(zaznam).Length < 3); i++)
+                    System.Threading.Thread.Sleep(100);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+            string[] otevreno = File.ReadAllLines(zaznam);
+            Assert.Equal(new[] { "MutliGed_prirucka.pdf", "Popis_dat_GVD.pdf", "Popis_dat_GVD.pdf" }, Array.ConvertAll(otevreno, Path.GetFileName));
+            Assert.All(otevreno, o => Assert.True(File.Exists(o), o));
         }
     }
 

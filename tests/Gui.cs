@@ -14,17 +14,23 @@ namespace Testy
 
         public static T Prvek<T>(object okno, string jmeno)
         {
-            return (T)okno.GetType().GetField(jmeno, Vse).GetValue(okno);
+            Type t = okno.GetType();
+            while (t.GetField(jmeno, Vse) == null)
+                t = t.BaseType;
+            return (T)t.GetField(jmeno, Vse).GetValue(okno);
         }
 
         public static object Zavolej(object okno, string metoda, params object[] parametry)
         {
-            return okno.GetType().GetMethod(metoda, Vse).Invoke(okno, parametry);
+            Type t = okno.GetType();
+            while (t.GetMethod(metoda, Vse) == null)
+                t = t.BaseType;
+            return t.GetMethod(metoda, Vse).Invoke(okno, parametry);
         }
 
         public static void Klik(object okno, string jmeno)
         {
-            object prvek = okno.GetType().GetField(jmeno, Vse).GetValue(okno);
+            object prvek = Prvek<object>(okno, jmeno);
             if (prvek is ToolStripItem)
                 ((ToolStripItem)prvek).PerformClick();
             else
@@ -34,9 +40,12 @@ namespace Testy
         /// <summary>
         /// Až se objeví okno typu T (modální dialog nebo MessageBox), provede s ním akci.
         /// </summary>
+        static System.Collections.Generic.List<Timer> cekajici = new System.Collections.Generic.List<Timer>();
+
         public static void PriOkne(Func<Form, bool> jeTo, Action<Form> akce)
         {
             Timer t = new Timer();
+            cekajici.Add(t);
             t.Interval = 50;
             t.Tick += delegate
             {
@@ -45,7 +54,6 @@ namespace Testy
                     if (f.Visible && jeTo(f))
                     {
                         t.Stop();
-                        t.Dispose();
                         try
                         {
                             akce(f);
@@ -82,14 +90,27 @@ namespace Testy
         /// <summary>
         /// Až se ukáže souborový dialog, zadá do něj cestu a potvrdí ji.
         /// </summary>
-        public static void PriSouborovemDialogu(FileDialog dialog, string cesta)
+        public static void PriSouborovemDialogu(FileDialog dialog, string cesta, Action<string> navrh = null)
         {
             Form okno = Prvek<Form>(dialog, "form");
             PriOkne(f => f == okno, f =>
             {
+                if (navrh != null) navrh(dialog.FileName);
                 Prvek<ComboBox>(dialog, "fileNameComboBox").Text = cesta;
                 Prvek<Button>(dialog, "openSaveButton").PerformClick();
             });
+        }
+
+        /// <summary>
+        /// Po testu: zruší nevyužité obsluhy oken a zavře všechna okna.
+        /// </summary>
+        public static void Uklid()
+        {
+            foreach (Timer t in cekajici)
+                t.Dispose();
+            cekajici.Clear();
+            for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
+                Application.OpenForms[i].Dispose();
         }
 
         public static MultiGed.hlavni_formular NovyEditor()

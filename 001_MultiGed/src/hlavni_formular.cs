@@ -373,6 +373,12 @@ namespace MultiGed
         {
             System.Diagnostics.Process p = new System.Diagnostics.Process();
             p.StartInfo.FileName = Path.Combine(pracovniAdresar, soubor);
+            // Mono dokument sám neotevře, předá se otvírači plochy
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                p.StartInfo.Arguments = "\"" + p.StartInfo.FileName + "\"";
+                p.StartInfo.FileName = "xdg-open";
+            }
             p.Start();
         }
 
