@@ -259,6 +259,7 @@ namespace Testy
                 Environment.SetEnvironmentVariable("PATH", path);
             }
             string[] otevreno = File.ReadAllLines(zaznam);
+            Array.Sort(otevreno);
             Assert.Equal(new[] { "MutliGed_prirucka.pdf", "Popis_dat_GVD.pdf", "Popis_dat_GVD.pdf" }, Array.ConvertAll(otevreno, Path.GetFileName));
             Assert.All(otevreno, o => Assert.True(File.Exists(o), o));
         }
