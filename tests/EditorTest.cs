@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using MultiGed;
 using Xunit;
@@ -72,7 +73,7 @@ namespace Testy
             {
                 Assert.NotNull(Gui.Prvek<PictureBox>(d, "schema").Image);
                 ComboBox stan_vych = Gui.Prvek<ComboBox>(d, "stan_vych");
-                Assert.Contains(z, stan_vych.Items.Cast());
+                Assert.Contains(z, stan_vych.Items.Cast<object>());
                 Gui.Prvek<NumericUpDown>(d, "cis_vlaku").Value = 1501;
                 Gui.Prvek<ComboBox>(d, "druh_vlak").SelectedItem = "R";
                 Gui.Prvek<ComboBox>(d, "rychlost").SelectedItem = "100";
@@ -262,14 +263,6 @@ namespace Testy
             Array.Sort(otevreno);
             Assert.Equal(new[] { "MutliGed_prirucka.pdf", "Popis_dat_GVD.pdf", "Popis_dat_GVD.pdf" }, Array.ConvertAll(otevreno, Path.GetFileName));
             Assert.All(otevreno, o => Assert.True(File.Exists(o), o));
-        }
-    }
-
-    static class Rozsireni
-    {
-        public static System.Collections.Generic.IEnumerable<object> Cast(this ComboBox.ObjectCollection c)
-        {
-            foreach (object o in c) yield return o;
         }
     }
 }

@@ -477,7 +477,7 @@ namespace s2
                     string cesta = vyberadresar.SelectedPath;
 
                     RegistryKey key;
-                    key = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\MultiStarter\");
+                    key = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\MultiStarter");
 
                     textbox.Text = cesta;
                     // The value name is the same display name the constructor reads back, so

@@ -191,7 +191,7 @@ namespace s2
         {
             seznam_GVD.Items.Clear();
             string cesta = okno_cest.cesty[seznam_programu.SelectedIndex];
-            if (cesta == "")
+            if (cesta == "" || !Directory.Exists(cesta))
                 return;
             string[] soubory = Directory.GetFiles(cesta);
             Array.Sort(soubory);
