@@ -197,6 +197,26 @@ namespace Testy
         }
 
         [Fact]
+        public void CilLvZvnitrkuHlasiUvratJenNaTraseSUvrati()
+        {
+            Gui.Klik(f, "multikonToolStripMenuItem");
+            var zpravy = new System.Collections.Generic.List<string>();
+            Gui.PriDialogu<novy_vlak>(d =>
+            {
+                ComboBox special = Gui.Prvek<ComboBox>(d, "stan_special");
+                ComboBox cil_Lv = Gui.Prvek<ComboBox>(d, "stan_kon_Lv");
+                special.SelectedItem = "Dolní Ves";
+                cil_Lv.SelectedItem = "Krásná Hora";
+                special.SelectedItem = "Mostek";
+                Gui.PriZprave(DialogResult.OK, zpravy.Add);
+                cil_Lv.SelectedItem = "Zálesí";
+                d.Close();
+            });
+            Gui.Klik(f, "novy_menu");
+            Assert.Equal(new[] { "moc uvrati" }, zpravy);
+        }
+
+        [Fact]
         public void KlavesyUpravujiAMazouVlaky()
         {
             Gui.Klik(f, "multikonToolStripMenuItem");

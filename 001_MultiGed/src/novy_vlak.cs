@@ -846,9 +846,7 @@ namespace MultiGed
                 if (stan_special.SelectedIndex > -1)
                 {
                     String start = conv_obj_2_kod(stan_special.SelectedItem);
-                    // Uses the combobox index as an alphabet letter. This is only right if the
-                    // stan_kon_Lv items follow the full A-Z station list.
-                    String cil = conv_index_2_pismeno(stan_kon_Lv.SelectedIndex);
+                    String cil = conv_obj_2_kod(stan_kon_Lv.SelectedItem);
                     graf mapa = hlavni_formular.staticVar.oblast_.mapa_oblasti;
                     List<cast_trasy> mp = mapa.najdi_cestu(start, cil, null);
                     int uvrati = 0;
