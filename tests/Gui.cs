@@ -37,11 +37,11 @@ namespace Testy
                 ((Button)prvek).PerformClick();
         }
 
-        /// <summary>
-        /// Až se objeví okno typu T (modální dialog nebo MessageBox), provede s ním akci.
-        /// </summary>
         static System.Collections.Generic.List<Timer> cekajici = new System.Collections.Generic.List<Timer>();
 
+        /// <summary>
+        /// Až se objeví okno, které jeTo pozná (modální dialog nebo MessageBox), provede s ním akci.
+        /// </summary>
         public static void PriOkne(Func<Form, bool> jeTo, Action<Form> akce)
         {
             Timer t = new Timer();
@@ -76,7 +76,7 @@ namespace Testy
         }
 
         /// <summary>
-        /// Odpoví na MessageBox; vrátí jeho text přes odkaz.
+        /// Odpoví na MessageBox; jeho text předá funkci text.
         /// </summary>
         public static void PriZprave(DialogResult odpoved, Action<string> text = null)
         {
