@@ -88,10 +88,12 @@ namespace Testy
         }
 
         /// <summary>
-        /// Až se ukáže souborový dialog, zadá do něj cestu a potvrdí ji.
+        /// Až se ukáže souborový dialog, zadá do něj cestu a potvrdí ji. Dialog začne ve složce
+        /// té cesty, ne ve složce, kterou si Mono pamatuje z dřívějších běhů (~/.mono/mwf_config).
         /// </summary>
         public static void PriSouborovemDialogu(FileDialog dialog, string cesta, Action<string> navrh = null)
         {
+            dialog.InitialDirectory = Path.GetDirectoryName(cesta);
             Form okno = Prvek<Form>(dialog, "form");
             PriOkne(f => f == okno, f =>
             {

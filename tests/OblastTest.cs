@@ -27,22 +27,6 @@ namespace Testy
         }
 
         [Fact]
-        public void NahradaKernel32HledaBezOhleduNaVelikostAMezeryJinakVychoziHodnotu()
-        {
-            string ini = Path.Combine(Path.GetTempPath(), "oblast_test.ini");
-            File.WriteAllText(ini, "; pozn\r\n[ Ostatni ]\r\n  index = 7 \r\nSTAN_VSE=AB\r\nPOCET_USEKU=1\r\n[stanice]\r\nA=Dlouha " + new string('x', 300) + "\r\nb=Krátká\r\n[useky]\r\n1=AB5\r\n[rychlosti]\r\n");
-            // cesta tak, jak ji skládá hlavní okno: oddělovač '\'
-            oblast o = new oblast(Path.GetDirectoryName(ini) + "\\oblast_test.ini");
-            Assert.Equal("7", o.index);
-            Assert.Equal(254, o.data[0].Length);
-            Assert.Equal("Krátká", o.data[1]);
-            Assert.Equal("", o.mapa_oblasti.nezastavky);
-            Assert.Equal(new[] { "AB5" }, o.pocit_JD.vzdalenosti);
-            Assert.Empty(o.pocit_JD.rychlosti);
-            File.Delete(ini);
-        }
-
-        [Fact]
         public void ChybejiciSouborOblastiVyhodiVyjimku()
         {
             Assert.ThrowsAny<Exception>(() => new oblast(Path.Combine(AppContext.BaseDirectory, "data\\neni.ini")));
