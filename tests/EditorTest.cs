@@ -104,7 +104,8 @@ namespace Testy
         {
             Gui.Klik(f, "multikonToolStripMenuItem");
             PridejVlak("Horní Lhota", "Krásná Hora", 1201);
-            string soubor = Path.Combine(Path.GetTempPath(), "gvd" + Guid.NewGuid().ToString("N").Substring(0, 5) + ".dat");
+            string slozka = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "gvd" + Guid.NewGuid().ToString("N").Substring(0, 5))).FullName;
+            string soubor = Path.Combine(slozka, "grafikon.dat");
             string zprava = null;
             Gui.PriSouborovemDialogu(Gui.Prvek<SaveFileDialog>(f, "ulozitSoubor"), soubor);
             Gui.PriZprave(DialogResult.OK, t => zprava = t);
@@ -120,7 +121,7 @@ namespace Testy
             DataGridViewRow r = Gui.Prvek<DataGridView>(f, "seznamVlaku").Rows[0];
             Assert.Equal(new object[] { "Os", " 1201", "08:00", "Horní Lhota", "Krásná Hora" },
                 new[] { r.Cells[0].Value, r.Cells[1].Value, r.Cells[4].Value, r.Cells[5].Value, r.Cells[7].Value });
-            File.Delete(soubor);
+            Directory.Delete(slozka, true);
         }
 
         [Fact]
@@ -244,7 +245,8 @@ namespace Testy
             Gui.Klik(f, "btn_vpred");
             Gui.Klik(f, "btn_vpred_malo");
             SaveFileDialog dialog = Gui.Prvek<SaveFileDialog>(f, "ulozitNJR");
-            string soubor = Path.Combine(Path.GetTempPath(), "njr" + Guid.NewGuid().ToString("N").Substring(0, 5) + ".png");
+            string slozka = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "njr" + Guid.NewGuid().ToString("N").Substring(0, 5))).FullName;
+            string soubor = Path.Combine(slozka, "njr.png");
             string navrh = null;
             Gui.PriSouborovemDialogu(dialog, soubor, n => navrh = n);
             Gui.Klik(f, "btn_ulozNJR");
@@ -252,7 +254,7 @@ namespace Testy
             Assert.Equal("NJR_multikon_04-07", navrh);
             using (Bitmap b = new Bitmap(soubor))
                 Assert.Equal(Gui.Prvek<Panel>(f, "panel1").Size, b.Size);
-            File.Delete(soubor);
+            Directory.Delete(slozka, true);
         }
 
         [Fact]

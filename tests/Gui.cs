@@ -89,7 +89,8 @@ namespace Testy
 
         /// <summary>
         /// Až se ukáže souborový dialog, zadá do něj cestu a potvrdí ji. Dialog začne ve složce
-        /// té cesty, ne ve složce, kterou si Mono pamatuje z dřívějších běhů (~/.mono/mwf_config).
+        /// té cesty, ne ve složce, kterou si Mono pamatuje z dřívějších běhů (~/.mono/mwf_config);
+        /// ať je to vlastní složka testu bez obrázků: dialog Mona, zavřený při tvorbě náhledů, uvázne.
         /// </summary>
         public static void PriSouborovemDialogu(FileDialog dialog, string cesta, Action<string> navrh = null)
         {
