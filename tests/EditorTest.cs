@@ -218,6 +218,78 @@ namespace Testy
         }
 
         [Fact]
+        public void PotvrzeniBezTrasyNeboStaniceMimoradnostiHlasiChybu()
+        {
+            Gui.Klik(f, "multikonToolStripMenuItem");
+            var zpravy = new System.Collections.Generic.List<string>();
+            Gui.PriDialogu<novy_vlak>(d =>
+            {
+                Gui.Prvek<NumericUpDown>(d, "cis_vlaku").Value = 1201;
+                Gui.Prvek<ComboBox>(d, "druh_vlak").SelectedItem = "Os";
+                Gui.Prvek<ComboBox>(d, "rychlost").SelectedItem = "80";
+                Gui.Prvek<ComboBox>(d, "stan_vych").SelectedItem = "Horní Lhota";
+                Gui.PriZprave(DialogResult.OK, zpravy.Add);
+                Gui.Prvek<ComboBox>(d, "stan_kon").SelectedItem = "Horní Lhota";
+                Gui.PriZprave(DialogResult.OK, zpravy.Add);
+                Gui.Klik(d, "button_OK");
+
+                Gui.Prvek<ComboBox>(d, "stan_kon").SelectedItem = "Zálesí";
+                Gui.Prvek<CheckBox>(d, "check_spec").Checked = true;
+                Gui.Prvek<ComboBox>(d, "list_spec").SelectedIndex = 0;
+                Gui.PriZprave(DialogResult.OK, zpravy.Add);
+                Gui.Klik(d, "button_OK");
+                zpravy.Add(d.Visible ? "otevřen" : "zavřen");
+                d.Close();
+            });
+            Gui.Klik(f, "novy_menu");
+            Assert.Equal(new[] { "Musíte určit obratovou stanici!", "Trasa vlaku nebyla nalezena.", "Určete stanici mimořádnosti.", "otevřen" }, zpravy);
+            Assert.Empty(f.radkyVlaku);
+        }
+
+        [Fact]
+        public void ObratLokomotivyDavaLvZvnitrkuACilLvJdeZrusit()
+        {
+            Gui.Klik(f, "multikonToolStripMenuItem");
+            Gui.PriDialogu<novy_vlak>(d =>
+            {
+                Gui.Prvek<NumericUpDown>(d, "cis_vlaku").Value = 1201;
+                Gui.Prvek<ComboBox>(d, "druh_vlak").SelectedItem = "Os";
+                Gui.Prvek<ComboBox>(d, "rychlost").SelectedItem = "80";
+                Gui.Prvek<ComboBox>(d, "stan_vych").SelectedItem = "Horní Lhota";
+                Gui.Prvek<ComboBox>(d, "stan_special").SelectedItem = "Dolní Ves";
+                Gui.Prvek<ComboBox>(d, "stan_kon").SelectedItem = "Zálesí";
+                Gui.Prvek<NumericUpDown>(d, "cis_prechod_loko").Value = 567;
+                Gui.Prvek<CheckBox>(d, "checkCilLv").Checked = true;
+                Gui.Prvek<ComboBox>(d, "stan_kon_Lv").SelectedItem = "Krásná Hora";
+                Gui.Klik(d, "button_OK");
+            });
+            Gui.Klik(f, "novy_menu");
+            Assert.Equal("E", Assert.Single(f.radkyVlaku).stanice_kon_Lv);
+
+            var stav = new System.Collections.Generic.List<string>();
+            Gui.PriDialogu<novy_vlak>(d =>
+            {
+                NumericUpDown cis_vlaku = Gui.Prvek<NumericUpDown>(d, "cis_vlaku");
+                ComboBox druh_vlak = Gui.Prvek<ComboBox>(d, "druh_vlak");
+                cis_vlaku.Value = 567;
+                stav.Add(druh_vlak.SelectedItem + " " + Gui.Prvek<ComboBox>(d, "stan_vych").SelectedItem + " " + Gui.Prvek<ComboBox>(d, "stan_kon").SelectedItem);
+                cis_vlaku.Value = 568;
+                stav.Add(Gui.Prvek<ComboBox>(d, "char_vlaku").SelectedIndex + " " + druh_vlak.Enabled);
+                d.Close();
+            });
+            Gui.Klik(f, "novy_menu");
+            Assert.Equal(new[] { "Lv Dolní Ves Krásná Hora", "0 True" }, stav);
+
+            Gui.PriDialogu<novy_vlak>(d =>
+            {
+                Gui.Prvek<CheckBox>(d, "checkCilLv").Checked = false;
+                Gui.Klik(d, "button_OK");
+            });
+            Gui.Zavolej(f, "seznamVlaku_KeyDown", f, new KeyEventArgs(Keys.Enter));
+            Assert.Null(Assert.Single(f.radkyVlaku).stanice_kon_Lv);
+        }
+
+        [Fact]
         public void KlavesyUpravujiAMazouVlaky()
         {
             Gui.Klik(f, "multikonToolStripMenuItem");

@@ -52,6 +52,14 @@ namespace Testy
             Assert.True(pres[3].uvrat);
 
             Assert.Null(g.najdi_cestu("A", "X", null));
+            Assert.Single(g.najdi_cestu("A", "A", null));
+
+            // síť se smyčkou A-B-C-A a odbočkou C-D
+            graf smycka = new graf();
+            foreach (string h in new[] { "AB", "BC", "CA", "CD" })
+                smycka.pridej_hranu(new uzel(h.Substring(0, 1)), new uzel(h.Substring(1)), hrana.smer_sudy);
+            Assert.Equal("ABCD", string.Concat(smycka.najdi_cestu("A", "D", null).ConvertAll(c => c.uzel.nazev)));
+            Assert.Null(smycka.najdi_cestu("A", "X", null));
         }
 
         [Fact]

@@ -119,8 +119,8 @@ namespace MultiGed
         }
 
         /// <summary>
-        /// A null operand makes the member access throw, which is caught, so any comparison
-        /// involving null is false, even null with null.
+        /// A null operand makes the member access throw, which is caught, so a comparison
+        /// involving null is true only for null with null.
         /// </summary>
         public static bool operator==(uzel u1, uzel u2)
         {
@@ -128,7 +128,7 @@ namespace MultiGed
             {
                 return u1.nazev == u2.nazev;               
             }
-            catch{return false;}
+            catch{return (object)u1 == (object)u2;}
         }
 
         public static bool operator!=(uzel u1, uzel u2)
@@ -160,6 +160,7 @@ namespace MultiGed
         public string stan_konc = "";
         public string stan_vse = "";
         public string nezastavky = "";
+        private List<uzel> navstivene = new List<uzel>();
 
 
         public graf()
@@ -280,6 +281,7 @@ namespace MultiGed
         private List<cast_trasy> projdi(uzel z, uzel cil)
         {
             
+            navstivene.Clear();
             List<cast_trasy> posloupnost = projdi_(z,cil,null);	
             
             if ((posloupnost != null))
@@ -304,22 +306,24 @@ namespace MultiGed
                     minuly_smer = momentalni_smer;
                 }
                 // The last station has no next link, so it takes the direction of the link before
-                // it; a route of one station throws here.
-                posloupnost[posloupnost.Count - 1].smer = posloupnost[posloupnost.Count-2].smer;
+                // it; a route of one station keeps "X".
+                if (posloupnost.Count > 1)
+                    posloupnost[posloupnost.Count - 1].smer = posloupnost[posloupnost.Count-2].smer;
             }	
             return posloupnost;
         }
            
 
         /// <summary>
-        /// A depth-first search that only avoids going straight back to the previous station; it
-        /// returns the first route found, not the shortest, and a loop in the network can make it
-        /// recurse without end.
+        /// A depth-first search that skips stations it has already visited, so a loop in the
+        /// network ends it too; it returns the first route found, not the shortest.
         /// </summary>
         private List<cast_trasy> projdi_(uzel z, uzel cil, uzel predchozi)
         {			
             List<uzel> sousedy = vrat_sousedy(z);
             sousedy.Remove(predchozi); //bez prijate cesty	
+            navstivene.Add(z);
+            sousedy.RemoveAll(navstivene.Contains);
 
             // Reaching the target gives an empty list, and stations are then prepended while the
             // recursion unwinds.

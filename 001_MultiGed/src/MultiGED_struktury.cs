@@ -31,6 +31,8 @@ namespace MultiGed
         /// </summary>
         public static bool operator==(hrana h1, hrana h2)
         {
+            if ((object)h1 == null || (object)h2 == null)
+                return (object)h1 == (object)h2;
             return ((h1.u1.nazev == h2.u1.nazev) && (h1.u2.nazev == h2.u2.nazev)) || ((h1.u2.nazev == h2.u1.nazev) && (h1.u1.nazev == h2.u2.nazev)); 
         }
 

@@ -75,8 +75,8 @@ namespace MultiGed
         }
 
         /// <summary>
-        /// Yes saves and No discards; both return Yes so the caller goes ahead. Only Cancel stops
-        /// the caller.
+        /// Yes saves and No discards; both return Yes so the caller goes ahead. Cancel, or a save
+        /// that did not happen, stops the caller.
         /// </summary>
         private DialogResult OpravduZavrit()
         {
@@ -87,6 +87,7 @@ namespace MultiGed
                 if (dr == DialogResult.Yes)
                 {
                     uložitToolStripMenuItem_Click(null, null);
+                    if (ZmenenaData) return DialogResult.Cancel;
                     ZmenenaData = false;
                 }
                 if (dr == DialogResult.Cancel)
@@ -177,7 +178,7 @@ namespace MultiGed
                     if (zalozky.SelectedIndex == 1)
                     {
                         GVD = kGVD.vykresli_GVD();
-                        panel1.Update();
+                        panel1.Refresh();
                     }
                 }
             }
@@ -241,14 +242,14 @@ namespace MultiGed
         private void otevri_simulator(String sim)
         {
             if (OpravduZavrit() == DialogResult.Cancel) return;
-            // The user has just chosen whether to save. Clearing the flag stops
-            // init_novy_simulator from asking a second time.
-            ZmenenaData = false;
 
             otevritSoubor.InitialDirectory = pracovniAdresar;
             otevritSoubor.Title = "Otevřít grafikon pro simulátor " + sim.ToUpper();
             if (otevritSoubor.ShowDialog() == DialogResult.OK)
             {
+                // The user has just chosen whether to save. Clearing the flag stops
+                // init_novy_simulator from asking a second time.
+                ZmenenaData = false;
                 try
                 {
                     // The area and chart are loaded before the file is read, because rows are
@@ -419,6 +420,8 @@ namespace MultiGed
                 g.DrawImageUnscaled(kGVD.levy_okraj, 0, 0);
 
                 e.Graphics.DrawImageUnscaled(Bmap, 0, 0);
+                g.Dispose();
+                Bmap.Dispose();
             }
         }
 
@@ -461,7 +464,7 @@ namespace MultiGed
                 // zjistím, kolik je hodin
                 int hhmm = (((5760 - (offset_GVD - kGVD.levy_okraj.Width)) / 240) + 1) % 24;
                 ulozitNJR.FileName = String.Format("NJR_{0}_{1}-{2}", oblast_.nazev, hhmm.ToString("00"),
-                                                   (hhmm + 3).ToString("00"));
+                                                   ((hhmm + 3) % 24).ToString("00"));
                 if (ulozitNJR.ShowDialog() == DialogResult.OK)
                 {
                     if (ulozitNJR.FileName != "")
@@ -475,6 +478,8 @@ namespace MultiGed
                         g.DrawImageUnscaled(GVD, offset_GVD + GVD.Width, 0);
                         g.DrawImageUnscaled(kGVD.levy_okraj, 0, 0);
                         Bmap.Save(ulozitNJR.FileName, ImageFormat.Png);
+                        g.Dispose();
+                        Bmap.Dispose();
                     }
                 }
             }
@@ -666,9 +671,9 @@ namespace MultiGed
             // "Save as".
             if (oblast_ != null && radkyVlaku.Count > 0)
             {
-                // A plain save reuses AktFileName without a dialog. For a new file this is the
-                // placeholder name set in init_novy_simulator.
-                if (!ulozit_GVD_jako || (ulozitSoubor.ShowDialog() == DialogResult.OK))
+                // A plain save reuses AktFileName without a dialog. A new file has only the
+                // placeholder name set in init_novy_simulator, so it gets the dialog.
+                if ((!ulozit_GVD_jako && Path.IsPathRooted(AktFileName)) || (ulozitSoubor.ShowDialog() == DialogResult.OK))
                 {
                     // The window title is updated before the file is written. The file name comes
                     // from ulozitSoubor in both save paths.
@@ -804,7 +809,7 @@ namespace MultiGed
         {
             // Launching needs a saved file, because the simulator reads AktFileName from disk. The
             // arguments are the area index and the quoted path.
-            if (!ZmenenaData && AktFileName != "" && CestaKstarteru != null)
+            if (!ZmenenaData && Path.IsPathRooted(AktFileName) && CestaKstarteru != null)
             {
                 System.Diagnostics.Process p = new System.Diagnostics.Process();
                 p.EnableRaisingEvents = false;

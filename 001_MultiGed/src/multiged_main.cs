@@ -506,6 +506,7 @@ namespace MultiGed {
 					}
 				}
 			}
+			gx.Dispose();
 		}
 
 		public Bitmap vykresli_GVD() {
@@ -540,6 +541,7 @@ namespace MultiGed {
 					vykresli_vlak(g, v);
 				}
 			}
+			g.Dispose();
 
 			return img;
 		}
@@ -657,7 +659,7 @@ namespace MultiGed {
 					// From the special station on, the label shows the new train number instead of
 					// the original one.
 					stcv = (vlak.stanice_special == p) ? vlak.cis_nove_vlaku : vlak.cis_vlaku;
-					vsize = g.MeasureString(stcv, font_mensi);
+					vsize = g.MeasureString(stcv, font);
 					d_soura_tex = vrat_polohu_casu(cas) + dc * vsize.Height / 2;
 					z_tex = poloha.X - dc * (vsize.Width + okraj_mini);
 					// The transform is undone in reverse order afterwards, so later drawing on the

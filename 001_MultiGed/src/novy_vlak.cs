@@ -217,7 +217,7 @@ namespace MultiGed
                 stan_vych.SelectedItem = conv_kod_2_obj(sv);
             }
             else
-                stan_vych.SelectedItem = -1;
+                stan_vych.SelectedIndex = -1;
             nekntrl_zm_trasy = false;
         }
 
@@ -229,7 +229,7 @@ namespace MultiGed
                 stan_special.SelectedItem = conv_kod_2_obj(ss);
             }
             else
-                stan_special.SelectedItem = -1;
+                stan_special.SelectedIndex = -1;
             nekntrl_zm_trasy = false;
         }
 
@@ -241,7 +241,7 @@ namespace MultiGed
                 stan_kon.SelectedItem = conv_kod_2_obj(sk);
             }
             else
-                stan_kon.SelectedItem = -1;
+                stan_kon.SelectedIndex = -1;
             nekntrl_zm_trasy = false;
         }
 
@@ -475,7 +475,7 @@ namespace MultiGed
                 MessageBox.Show("Určete cílovou stanici.", "Informace", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            if (stan_kon_Lv.SelectedIndex > -1)
+            if (checkCilLv.Checked && stan_kon_Lv.SelectedIndex > -1)
             {
                 conv = conv_obj_2_kod(stan_kon_Lv.SelectedItem);
                 data.stanice_kon_Lv = conv;
@@ -501,6 +501,11 @@ namespace MultiGed
             data.nutn_nast = check_nastupiste.Checked ? "T" : "F";
             // smer_jizdy is only filled by the route check. If no route was found, the index is -1
             // here.
+            if (smer_jizdy.SelectedIndex == -1)
+            {
+                MessageBox.Show("Trasa vlaku nebyla nalezena.", "Informace", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             data.smer = SMERY[smer_jizdy.SelectedIndex];
             if (smer_jizdy_novy.SelectedIndex > -1)
                 data.smer_novy = SMERY[smer_jizdy_novy.SelectedIndex];
@@ -511,6 +516,11 @@ namespace MultiGed
 
             if (check_spec.Checked)
             {
+                if ((list_spec.SelectedIndex == SEL_POSTRK_Z || list_spec.SelectedIndex == SEL_NTP) && stan_mimor.SelectedIndex == -1)
+                {
+                    MessageBox.Show("Určete stanici mimořádnosti.", "Informace", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
                 switch (list_spec.SelectedIndex)
                 {
                     // A capital station code means a banking engine from that station and a
@@ -622,9 +632,8 @@ namespace MultiGed
                 check_zastavkovy.Checked = je_typicky_zastavkovy(dv);
             }
 
-            // druh_vlak.SelectedItem is null when the index is reset to -1 in
-            // char_vlaku_SelectedIndexChanged, so this line then throws.
-            if (druh_vlak.SelectedItem.ToString() == "Lv")
+            // dv is null when the index is reset to -1 in char_vlaku_SelectedIndexChanged.
+            if (dv == "Lv")
             {
                 delka_vl.Value = 20;
                 rychlost.SelectedItem = "80";
@@ -1041,7 +1050,7 @@ namespace MultiGed
                 return;
             List<cast_trasy> mp = mapa.najdi_cestu(vych, kon, spec);
 
-            if (rychlost.SelectedIndex > -1 && mp != null)
+            if (rychlost.SelectedIndex > -1)
             {
                 if (mp != null)
                 {

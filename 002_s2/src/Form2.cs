@@ -454,6 +454,7 @@ namespace s2
             }
             else
                 dosboxtext.Text = "";            
+            key.Close();
         }
 
         //////////////////////////////
@@ -483,6 +484,7 @@ namespace s2
                     // The value name is the same display name the constructor reads back, so
                     // renaming a button's string here breaks the load for that slot.
                     key.SetValue(nazev, cesta);
+                    key.Close();
                     // The path is written to the registry, the text box and cesty together, so all
                     // three stay in step after each choice.
                     cesty[ID] = cesta;

@@ -146,6 +146,7 @@ namespace s2
             // Vlastní složku uložím do registru, aby MultiGed našel MultiStarter.exe
             RegistryKey key = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\MultiStarter");
             key.SetValue("Path", Application.StartupPath);
+            key.Close();
 
             // Okno cest načte uložené cesty do 'cesty' a zůstává po celou dobu běhu
             okno_cest = new Form2(this);
