@@ -162,7 +162,7 @@ namespace Testy
             Gui.Klik(f, "multikonToolStripMenuItem");
             PridejVlak("Horní Lhota", "Krásná Hora", 1201);
             Gui.PriDialogu<novy_vlak>(d => Gui.Klik(d, "button_OK"));
-            Gui.Klik(f, "KopirovaTtoolStrip");
+            Gui.Klik(f, "KopirovatToolStrip");
             Assert.Single(f.radkyVlaku);
 
             Gui.PriDialogu<novy_vlak>(d =>
@@ -172,7 +172,7 @@ namespace Testy
                 Gui.Klik(d, "button_OK");
             });
             Gui.Prvek<DataGridView>(f, "seznamVlaku").Rows[0].Selected = true;
-            Gui.Klik(f, "KopirovaTtoolStrip");
+            Gui.Klik(f, "KopirovatToolStrip");
             Assert.Equal(new[] { "1201", "1203" }, f.radkyVlaku.ConvertAll(v => v.cis_vlaku));
             Assert.Equal(f.radkyVlaku[0].trasa_vlaku, f.radkyVlaku[1].trasa_vlaku);
         }

@@ -79,14 +79,14 @@ namespace MultiGed
             this.MENUtoolStrip = new System.Windows.Forms.ToolStrip();
             this.novyGVDtoolStripButton = new System.Windows.Forms.ToolStripButton();
             this.OtevritGVDtoolStripButton = new System.Windows.Forms.ToolStripButton();
-            this.UloziTtoolStrip = new System.Windows.Forms.ToolStripButton();
-            this.SputiTtoolStrip = new System.Windows.Forms.ToolStripButton();
+            this.UlozitToolStrip = new System.Windows.Forms.ToolStripButton();
+            this.SpustitToolStrip = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.NovyVlakToolStrip = new System.Windows.Forms.ToolStripButton();
-            this.UpravitVlaKtoolStrip = new System.Windows.Forms.ToolStripButton();
-            this.SmazaTtoolStrip = new System.Windows.Forms.ToolStripButton();
-            this.KopirovaTtoolStrip = new System.Windows.Forms.ToolStripButton();
-            this.KopirovatVlakYtoolStrip = new System.Windows.Forms.ToolStripButton();
+            this.UpravitVlakToolStrip = new System.Windows.Forms.ToolStripButton();
+            this.SmazatToolStrip = new System.Windows.Forms.ToolStripButton();
+            this.KopirovatToolStrip = new System.Windows.Forms.ToolStripButton();
+            this.KopirovatVlakyToolStrip = new System.Windows.Forms.ToolStripButton();
             this.NovyGVDcontextMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.novyMultikonToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -367,8 +367,8 @@ namespace MultiGed
             this.zalozky.SelectedIndex = 0;
             this.zalozky.Size = new System.Drawing.Size(931, 596);
             this.zalozky.TabIndex = 4;
-            this.zalozky.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
-            this.zalozky.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tabControl1_KeyDown);
+            this.zalozky.SelectedIndexChanged += new System.EventHandler(this.zalozky_SelectedIndexChanged);
+            this.zalozky.KeyDown += new System.Windows.Forms.KeyEventHandler(this.zalozky_KeyDown);
             // 
             // strSeznVlaku
             // 
@@ -541,14 +541,14 @@ namespace MultiGed
             this.MENUtoolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.novyGVDtoolStripButton,
             this.OtevritGVDtoolStripButton,
-            this.UloziTtoolStrip,
-            this.SputiTtoolStrip,
+            this.UlozitToolStrip,
+            this.SpustitToolStrip,
             this.toolStripSeparator2,
             this.NovyVlakToolStrip,
-            this.UpravitVlaKtoolStrip,
-            this.SmazaTtoolStrip,
-            this.KopirovaTtoolStrip,
-            this.KopirovatVlakYtoolStrip});
+            this.UpravitVlakToolStrip,
+            this.SmazatToolStrip,
+            this.KopirovatToolStrip,
+            this.KopirovatVlakyToolStrip});
             this.MENUtoolStrip.Location = new System.Drawing.Point(0, 24);
             this.MENUtoolStrip.Name = "MENUtoolStrip";
             this.MENUtoolStrip.Size = new System.Drawing.Size(933, 25);
@@ -575,25 +575,25 @@ namespace MultiGed
             this.OtevritGVDtoolStripButton.Text = "Otevřít grafikon";
             this.OtevritGVDtoolStripButton.Click += new System.EventHandler(this.OtevritGVDtoolStripButton_Click);
             // 
-            // UloziTtoolStrip
+            // UlozitToolStrip
             // 
-            this.UloziTtoolStrip.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.UloziTtoolStrip.Image = global::MultiGed.Properties.Resources.uloz;
-            this.UloziTtoolStrip.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.UloziTtoolStrip.Name = "UloziTtoolStrip";
-            this.UloziTtoolStrip.Size = new System.Drawing.Size(23, 22);
-            this.UloziTtoolStrip.Text = "Uložit grafikon";
-            this.UloziTtoolStrip.Click += new System.EventHandler(this.UloziTtoolStrip_Click);
+            this.UlozitToolStrip.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.UlozitToolStrip.Image = global::MultiGed.Properties.Resources.uloz;
+            this.UlozitToolStrip.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.UlozitToolStrip.Name = "UlozitToolStrip";
+            this.UlozitToolStrip.Size = new System.Drawing.Size(23, 22);
+            this.UlozitToolStrip.Text = "Uložit grafikon";
+            this.UlozitToolStrip.Click += new System.EventHandler(this.UlozitToolStrip_Click);
             // 
-            // SputiTtoolStrip
+            // SpustitToolStrip
             // 
-            this.SputiTtoolStrip.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.SputiTtoolStrip.Image = global::MultiGed.Properties.Resources.spustit;
-            this.SputiTtoolStrip.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.SputiTtoolStrip.Name = "SputiTtoolStrip";
-            this.SputiTtoolStrip.Size = new System.Drawing.Size(23, 22);
-            this.SputiTtoolStrip.Text = "Spustit GVD";
-            this.SputiTtoolStrip.Click += new System.EventHandler(this.SputiTtoolStrip_Click);
+            this.SpustitToolStrip.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.SpustitToolStrip.Image = global::MultiGed.Properties.Resources.spustit;
+            this.SpustitToolStrip.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.SpustitToolStrip.Name = "SpustitToolStrip";
+            this.SpustitToolStrip.Size = new System.Drawing.Size(23, 22);
+            this.SpustitToolStrip.Text = "Spustit GVD";
+            this.SpustitToolStrip.Click += new System.EventHandler(this.SpustitToolStrip_Click);
             // 
             // toolStripSeparator2
             // 
@@ -610,49 +610,49 @@ namespace MultiGed
             this.NovyVlakToolStrip.Text = "Nový vlak";
             this.NovyVlakToolStrip.Click += new System.EventHandler(this.NovyVlakToolStrip_Click);
             // 
-            // UpravitVlaKtoolStrip
+            // UpravitVlakToolStrip
             // 
-            this.UpravitVlaKtoolStrip.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.UpravitVlaKtoolStrip.Enabled = false;
-            this.UpravitVlaKtoolStrip.Image = global::MultiGed.Properties.Resources.upravit;
-            this.UpravitVlaKtoolStrip.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.UpravitVlaKtoolStrip.Name = "UpravitVlaKtoolStrip";
-            this.UpravitVlaKtoolStrip.Size = new System.Drawing.Size(23, 22);
-            this.UpravitVlaKtoolStrip.Text = "Upravit vlak";
-            this.UpravitVlaKtoolStrip.Click += new System.EventHandler(this.UpravitVlaKtoolStrip_Click);
+            this.UpravitVlakToolStrip.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.UpravitVlakToolStrip.Enabled = false;
+            this.UpravitVlakToolStrip.Image = global::MultiGed.Properties.Resources.upravit;
+            this.UpravitVlakToolStrip.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.UpravitVlakToolStrip.Name = "UpravitVlakToolStrip";
+            this.UpravitVlakToolStrip.Size = new System.Drawing.Size(23, 22);
+            this.UpravitVlakToolStrip.Text = "Upravit vlak";
+            this.UpravitVlakToolStrip.Click += new System.EventHandler(this.UpravitVlakToolStrip_Click);
             // 
-            // SmazaTtoolStrip
+            // SmazatToolStrip
             // 
-            this.SmazaTtoolStrip.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.SmazaTtoolStrip.Enabled = false;
-            this.SmazaTtoolStrip.Image = global::MultiGed.Properties.Resources.smazat;
-            this.SmazaTtoolStrip.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.SmazaTtoolStrip.Name = "SmazaTtoolStrip";
-            this.SmazaTtoolStrip.Size = new System.Drawing.Size(23, 22);
-            this.SmazaTtoolStrip.Text = "Smazat vlak(y)";
-            this.SmazaTtoolStrip.Click += new System.EventHandler(this.SmazaTtoolStrip_Click);
+            this.SmazatToolStrip.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.SmazatToolStrip.Enabled = false;
+            this.SmazatToolStrip.Image = global::MultiGed.Properties.Resources.smazat;
+            this.SmazatToolStrip.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.SmazatToolStrip.Name = "SmazatToolStrip";
+            this.SmazatToolStrip.Size = new System.Drawing.Size(23, 22);
+            this.SmazatToolStrip.Text = "Smazat vlak(y)";
+            this.SmazatToolStrip.Click += new System.EventHandler(this.SmazatToolStrip_Click);
             // 
-            // KopirovaTtoolStrip
+            // KopirovatToolStrip
             // 
-            this.KopirovaTtoolStrip.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.KopirovaTtoolStrip.Enabled = false;
-            this.KopirovaTtoolStrip.Image = global::MultiGed.Properties.Resources.kopirovat;
-            this.KopirovaTtoolStrip.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.KopirovaTtoolStrip.Name = "KopirovaTtoolStrip";
-            this.KopirovaTtoolStrip.Size = new System.Drawing.Size(23, 22);
-            this.KopirovaTtoolStrip.Text = "Kopírovat vlak";
-            this.KopirovaTtoolStrip.Click += new System.EventHandler(this.kopirovat_menu_Click);
+            this.KopirovatToolStrip.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.KopirovatToolStrip.Enabled = false;
+            this.KopirovatToolStrip.Image = global::MultiGed.Properties.Resources.kopirovat;
+            this.KopirovatToolStrip.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.KopirovatToolStrip.Name = "KopirovatToolStrip";
+            this.KopirovatToolStrip.Size = new System.Drawing.Size(23, 22);
+            this.KopirovatToolStrip.Text = "Kopírovat vlak";
+            this.KopirovatToolStrip.Click += new System.EventHandler(this.kopirovat_menu_Click);
             // 
-            // KopirovatVlakYtoolStrip
+            // KopirovatVlakyToolStrip
             // 
-            this.KopirovatVlakYtoolStrip.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.KopirovatVlakYtoolStrip.Enabled = false;
-            this.KopirovatVlakYtoolStrip.Image = global::MultiGed.Properties.Resources.kopirovat2;
-            this.KopirovatVlakYtoolStrip.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.KopirovatVlakYtoolStrip.Name = "KopirovatVlakYtoolStrip";
-            this.KopirovatVlakYtoolStrip.Size = new System.Drawing.Size(23, 22);
-            this.KopirovatVlakYtoolStrip.Text = "Kopírovat vlak(y)";
-            this.KopirovatVlakYtoolStrip.Click += new System.EventHandler(this.KopirovatVlakYtoolStrip_Click);
+            this.KopirovatVlakyToolStrip.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.KopirovatVlakyToolStrip.Enabled = false;
+            this.KopirovatVlakyToolStrip.Image = global::MultiGed.Properties.Resources.kopirovat2;
+            this.KopirovatVlakyToolStrip.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.KopirovatVlakyToolStrip.Name = "KopirovatVlakyToolStrip";
+            this.KopirovatVlakyToolStrip.Size = new System.Drawing.Size(23, 22);
+            this.KopirovatVlakyToolStrip.Text = "Kopírovat vlak(y)";
+            this.KopirovatVlakyToolStrip.Click += new System.EventHandler(this.KopirovatVlakyToolStrip_Click);
             // 
             // NovyGVDcontextMenuStrip
             // 
@@ -913,13 +913,13 @@ namespace MultiGed
         private System.Windows.Forms.ToolStripMenuItem SpustittoolStripMenuItem;
         private System.Windows.Forms.ToolStrip MENUtoolStrip;
         private System.Windows.Forms.ToolStripButton NovyVlakToolStrip;
-        private System.Windows.Forms.ToolStripButton UpravitVlaKtoolStrip;
-        private System.Windows.Forms.ToolStripButton SmazaTtoolStrip;
-        private System.Windows.Forms.ToolStripButton KopirovaTtoolStrip;
-        private System.Windows.Forms.ToolStripButton KopirovatVlakYtoolStrip;
-        private System.Windows.Forms.ToolStripButton UloziTtoolStrip;
+        private System.Windows.Forms.ToolStripButton UpravitVlakToolStrip;
+        private System.Windows.Forms.ToolStripButton SmazatToolStrip;
+        private System.Windows.Forms.ToolStripButton KopirovatToolStrip;
+        private System.Windows.Forms.ToolStripButton KopirovatVlakyToolStrip;
+        private System.Windows.Forms.ToolStripButton UlozitToolStrip;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
-        private System.Windows.Forms.ToolStripButton SputiTtoolStrip;
+        private System.Windows.Forms.ToolStripButton SpustitToolStrip;
         private System.Windows.Forms.ContextMenuStrip NovyGVDcontextMenuStrip;
         private System.Windows.Forms.ToolStripMenuItem novyMultikonToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem novyMulti1ToolStripMenuItem;

@@ -103,10 +103,10 @@ namespace MultiGed
             // The Train menu depends only on whether an area is loaded. Argument v controls the
             // commands that work on the list.
             vlakToolStripMenuItem.Enabled = (oblast_ != null);
-            UpravitVlaKtoolStrip.Enabled = v;
-            SmazaTtoolStrip.Enabled = v;
-            KopirovaTtoolStrip.Enabled = v;
-            KopirovatVlakYtoolStrip.Enabled = v;
+            UpravitVlakToolStrip.Enabled = v;
+            SmazatToolStrip.Enabled = v;
+            KopirovatToolStrip.Enabled = v;
+            KopirovatVlakyToolStrip.Enabled = v;
 
             editovat_menu.Enabled = v;
             smazat_menu.Enabled = v;
@@ -174,7 +174,7 @@ namespace MultiGed
                     SetZmenenaData(true, "");
 
                     // The chart is rebuilt only while its tab is showing. Switching to that tab
-                    // redraws it in tabControl1_SelectedIndexChanged.
+                    // redraws it in zalozky_SelectedIndexChanged.
                     if (zalozky.SelectedIndex == 1)
                     {
                         GVD = kGVD.vykresli_GVD();
@@ -383,7 +383,7 @@ namespace MultiGed
             p.Start();
         }
 
-        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        private void zalozky_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Train commands are active only on the list tab, index 0. Opening the chart tab
             // redraws it.
@@ -462,9 +462,9 @@ namespace MultiGed
             if (kGVD != null)
             {
                 // zjistím, kolik je hodin
-                int hhmm = (((5760 - (offset_GVD - kGVD.levy_okraj.Width)) / 240) + 1) % 24;
-                ulozitNJR.FileName = String.Format("NJR_{0}_{1}-{2}", oblast_.nazev, hhmm.ToString("00"),
-                                                   ((hhmm + 3) % 24).ToString("00"));
+                int hod = (((5760 - (offset_GVD - kGVD.levy_okraj.Width)) / 240) + 1) % 24;
+                ulozitNJR.FileName = String.Format("NJR_{0}_{1}-{2}", oblast_.nazev, hod.ToString("00"),
+                                                   ((hod + 3) % 24).ToString("00"));
                 if (ulozitNJR.ShowDialog() == DialogResult.OK)
                 {
                     if (ulozitNJR.FileName != "")
@@ -658,7 +658,7 @@ namespace MultiGed
             }
         }
 
-        private void tabControl1_KeyDown(object sender, KeyEventArgs e)
+        private void zalozky_KeyDown(object sender, KeyEventArgs e)
         {
             // Key presses on the tab control go to the same shortcuts as the list.
             seznamVlaku_KeyDown(sender, e);
@@ -683,14 +683,14 @@ namespace MultiGed
                     StreamWriter sw = new StreamWriter(ulozitSoubor.FileName);
                     // This flag becomes true once any train has the random time "9999". The
                     // warning below appears only when no such train exists.
-                    bool neni_nahodny_vlak = false;
+                    bool je_nahodny_vlak = false;
                     foreach (radek r in radkyVlaku)
                     {
-                        if (r.cas_odj == "9999") neni_nahodny_vlak = true;
+                        if (r.cas_odj == "9999") je_nahodny_vlak = true;
                         sw.WriteLine(r.export());
                     }
                     sw.Close();
-                    if (!neni_nahodny_vlak)
+                    if (!je_nahodny_vlak)
                         MessageBox.Show(
                             "Nezadali jste žádný vlak s náhodným vstupem,\r\nsimulace nemusí fungovat správně!",
                             "Upozornění",
@@ -725,7 +725,7 @@ namespace MultiGed
 
         private void seznamVlaku_SelectionChanged(object sender, EventArgs e)
         {
-            // pro tlačítka vlakToolStripMenuItem se řídí stav v tabControl1_SelectedIndexChanged,
+            // pro tlačítka vlakToolStripMenuItem se řídí stav v zalozky_SelectedIndexChanged,
             if ((seznamVlaku.SelectedRows.Count != 1))
             {
                 editovat_menu.Enabled = kopirovat_menu.Enabled = false;
@@ -827,27 +827,27 @@ namespace MultiGed
             novyToolStripMenuItem_Click(sender, e);
         }
 
-        private void UpravitVlaKtoolStrip_Click(object sender, EventArgs e)
+        private void UpravitVlakToolStrip_Click(object sender, EventArgs e)
         {
             editovat_menu_Click(sender, e);
         }
 
-        private void SmazaTtoolStrip_Click(object sender, EventArgs e)
+        private void SmazatToolStrip_Click(object sender, EventArgs e)
         {
             smazat_menu_Click(sender, e);
         }
 
-        private void KopirovatVlakYtoolStrip_Click(object sender, EventArgs e)
+        private void KopirovatVlakyToolStrip_Click(object sender, EventArgs e)
         {
             kopírovatVlakyToolStripMenuItem_Click(sender, e);
         }
 
-        private void UloziTtoolStrip_Click(object sender, EventArgs e)
+        private void UlozitToolStrip_Click(object sender, EventArgs e)
         {
             uložitToolStripMenuItem_Click(sender, e);
         }
 
-        private void SputiTtoolStrip_Click(object sender, EventArgs e)
+        private void SpustitToolStrip_Click(object sender, EventArgs e)
         {
             SpustittoolStripMenuItem_Click(sender, e);
         }

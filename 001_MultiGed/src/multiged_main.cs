@@ -110,8 +110,8 @@ namespace MultiGed {
 			// Writes the same fixed-width layout that radek(string, long) reads; the result is
 			// padded to 144 chars and closed with 'x'. delka gets a leading zero so it always
 			// fills 2 chars.
-			string radek = "x{0,5} {1} {2,-3}{3}{4}{5}{6}{7}{8}{9}{10} {11} T {12}{13,5}{14}{15} {16,5}{17}";
-			string r = string.Format(radek,
+			string format = "x{0,5} {1} {2,-3}{3}{4}{5}{6}{7}{8}{9}{10} {11} T {12}{13,5}{14}{15} {16,5}{17}";
+			string r = string.Format(format,
 				cis_vlaku,
 				cas_odj,
 				vlak_druh,

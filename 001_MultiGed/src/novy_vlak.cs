@@ -784,9 +784,9 @@ namespace MultiGed
 
         private void char_vlaku_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Station names are looked up by alphabet index, so jjj has to be ordered the same as
-            // the letters A to Z.
-            List<string> jjj = hlavni_formular.staticVar.vrat_stanice();
+            // Station names are looked up by alphabet index, so nazvy_stanic has to be ordered the
+            // same as the letters A to Z.
+            List<string> nazvy_stanic = hlavni_formular.staticVar.vrat_stanice();
             string obj = "";
             string pismeno = "";
             int i = 0;
@@ -809,7 +809,7 @@ namespace MultiGed
                 {
                     pismeno = c.ToString();
                     i = conv_pismeno_2_index(pismeno);
-                    obj = jjj[i];
+                    obj = nazvy_stanic[i];
                     stan_vych.Items.Add(obj);
                 }
             }
@@ -828,7 +828,7 @@ namespace MultiGed
                 {
                     pismeno = c.ToString();
                     i = conv_pismeno_2_index(pismeno);
-                    obj = jjj[i];
+                    obj = nazvy_stanic[i];
                     stan_vych.Items.Add(obj);
                 }
                 stan_vych.SelectedIndex = -1;

@@ -374,12 +374,12 @@ namespace s2
                                     "Gordikon",
                                 };
 
-        public Form2(hlavni fff) // Konstruktor okna. Vstupní parametr je hlavní okno (třída 'hlavni')
+        public Form2(hlavni hlavni_okno) // Konstruktor okna. Vstupní parametr je hlavní okno (třída 'hlavni')
         {
             InitializeComponent();
 
             // The main window is kept so it can be told to refresh when this window closes.
-            otecko = fff;
+            otecko = hlavni_okno;
 
            // Načtení cest k programům ////////////////////////////////////////
            for (int a = 0; a <= 6; a++)
