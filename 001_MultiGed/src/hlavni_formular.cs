@@ -394,14 +394,13 @@ namespace MultiGed
 
         private void btn_vpred_Click(object sender, EventArgs e)
         {
-            // 180*4 = 720 px. At the 240 px per hour used in ulozGVD_Click, this is a three-hour
-            // step.
-            posun_GVD(-180*4);
+            // 180 minutes of min_pix px each, a three-hour step.
+            posun_GVD(-180 * kreslic_GVD.min_pix);
         }
 
         private void btn_zpet_Click(object sender, EventArgs e)
         {
-            posun_GVD(180*4);
+            posun_GVD(180 * kreslic_GVD.min_pix);
         }
 
         private void panel1_Paint(object sender, PaintEventArgs e)
@@ -427,8 +426,8 @@ namespace MultiGed
 
         private void btn_zpet_malo_Click(object sender, EventArgs e)
         {
-            // 60*4 = 240 px, a one-hour step.
-            posun_GVD(60*4);
+            // 60 minutes, a one-hour step.
+            posun_GVD(60 * kreslic_GVD.min_pix);
         }
 
         /// <summary>
@@ -454,7 +453,7 @@ namespace MultiGed
 
         private void btn_vpred_malo_Click(object sender, EventArgs e)
         {
-            posun_GVD(-60 * 4);
+            posun_GVD(-60 * kreslic_GVD.min_pix);
         }
 
         private void ulozGVD_Click(object sender, EventArgs e)
@@ -462,7 +461,7 @@ namespace MultiGed
             if (kGVD != null)
             {
                 // zjistím, kolik je hodin
-                int hod = (((5760 - (offset_GVD - kGVD.levy_okraj.Width)) / 240) + 1) % 24;
+                int hod = (((kreslic_GVD.pix_24h - (offset_GVD - kGVD.levy_okraj.Width)) / (60 * kreslic_GVD.min_pix)) + 1) % 24;
                 ulozitNJR.FileName = String.Format("NJR_{0}_{1}-{2}", oblast_.nazev, hod.ToString("00"),
                                                    ((hod + 3) % 24).ToString("00"));
                 if (ulozitNJR.ShowDialog() == DialogResult.OK)

@@ -449,7 +449,7 @@ namespace MultiGed {
 		/// <summary>
 		/// One minute is min_pix pixels wide, so a full day is 24*60*4 = 5760 px.
 		/// </summary>
-		const int pix_24h = 24 * 60 * min_pix;
+		public const int pix_24h = 24 * 60 * min_pix;
 		float prechod_trati;
 
 		/// <summary>

@@ -59,9 +59,9 @@ namespace MultiGed
             String pom = "";
             switch (T_DIALOG)      //mozne dialogy: novy_vlak, upravit_vlak, kopir_vlak
             {
-                case 0: pom = "Nový vlak"; break;
-                case 1: pom = "Upravit vlak"; break;
-                case 2: pom = "Kopírovat vlak"; break;
+                case hlavni_formular.T_NOVY: pom = "Nový vlak"; break;
+                case hlavni_formular.T_EDIT: pom = "Upravit vlak"; break;
+                case hlavni_formular.T_COPY: pom = "Kopírovat vlak"; break;
             }
             Text = pom;
 
@@ -98,7 +98,7 @@ namespace MultiGed
                 stanice.Items.Add(conv_kod_2_obj(obj));
             }
 
-            char_vlaku.SelectedIndex = 0;
+            char_vlaku.SelectedIndex = SEL_CHAR_ZVNEJSKU;
 
             String tmp = hlavni_formular.staticVar.vrat_nazev_schema();
             schema.Load(tmp);
@@ -164,11 +164,11 @@ namespace MultiGed
         public void setCharakter(Boolean tranzit)
         {
             if (tranzit)
-                char_vlaku.SelectedIndex = 0;
+                char_vlaku.SelectedIndex = SEL_CHAR_ZVNEJSKU;
             else
-                char_vlaku.SelectedIndex = 1;
+                char_vlaku.SelectedIndex = SEL_CHAR_ZVNITRKU;
 
-            if (T_DIALOG == 1 && tranzit == false)
+            if (T_DIALOG == hlavni_formular.T_EDIT && tranzit == false)
             {
                 this.cis_vlaku.Enabled = false;
             }
@@ -261,20 +261,20 @@ namespace MultiGed
             {
                 check_spec.Checked = true;
                 if (m == "!")
-                    list_spec.SelectedIndex = 3;
+                    list_spec.SelectedIndex = SEL_NAH_MZ;
                 else
                     if (m == "?")
-                        list_spec.SelectedIndex = 2;
+                        list_spec.SelectedIndex = SEL_NAH_PK;
                     else
                         if (m.ToUpper() == m)
                         {
-                            list_spec.SelectedIndex = 0;
+                            list_spec.SelectedIndex = SEL_POSTRK_Z;
                             stan_mimor.SelectedItem = conv_kod_2_obj(m.ToUpper());
                         }
                         else
                             if (m.ToLower() == m)
                             {
-                                list_spec.SelectedIndex = 1;
+                                list_spec.SelectedIndex = SEL_NTP;
                                 stan_mimor.SelectedItem = conv_kod_2_obj(m.ToUpper());
                             }
             }
@@ -627,7 +627,7 @@ namespace MultiGed
             string dv = (String)druh_vlak.SelectedItem;
             check_nastupiste.Checked = je_vlak_osobni_dopravy(dv);
 
-            if (T_DIALOG == 0)
+            if (T_DIALOG == hlavni_formular.T_NOVY)
             {
                 check_zastavkovy.Checked = je_typicky_zastavkovy(dv);
             }
@@ -974,7 +974,7 @@ namespace MultiGed
                 }
                 else
                 {
-                    if (T_DIALOG == 1 && cislo_vlastniho_vlaku == tmp.cis_vlaku)
+                    if (T_DIALOG == hlavni_formular.T_EDIT && cislo_vlastniho_vlaku == tmp.cis_vlaku)
                     {
                         this.varovani_pouzit.Visible = false;
                     }
@@ -1103,7 +1103,7 @@ namespace MultiGed
                 tmp = najdi_vlak_podle_cisla_lamacky(cis_prechod_loko.Value.ToString());
             }
             varovani_pouzit_Lv.Visible = !(tmp == null);
-            if(T_DIALOG == 1 && tmp != null && cislo_obratu_Lv == tmp.cis_obratu_loko)
+            if(T_DIALOG == hlavni_formular.T_EDIT && tmp != null && cislo_obratu_Lv == tmp.cis_obratu_loko)
             {
                 varovani_pouzit_Lv.Visible = false;
             }
@@ -1115,7 +1115,7 @@ namespace MultiGed
             if (tmp == null)
                 tmp = najdi_vlak_podle_cisla_lamacky(cis_noveho_vlaku.Value.ToString());
             varovani_pouzit_nove.Visible = !(tmp == null);
-            if (T_DIALOG == 1 && tmp != null && cislo_noveho_vlaku == tmp.cis_nove_vlaku)
+            if (T_DIALOG == hlavni_formular.T_EDIT && tmp != null && cislo_noveho_vlaku == tmp.cis_nove_vlaku)
             {
                 varovani_pouzit_nove.Visible = false;
             }

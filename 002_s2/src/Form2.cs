@@ -382,7 +382,7 @@ namespace s2
             otecko = hlavni_okno;
 
            // Načtení cest k programům ////////////////////////////////////////
-           for (int a = 0; a <= 6; a++)
+           for (int a = 0; a <= DOSBox_ID; a++)
             {
                 // Every slot starts as an empty string so callers reading cesty never see null for
                 // a program that was never configured.
