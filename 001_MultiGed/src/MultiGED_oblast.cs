@@ -49,7 +49,7 @@ namespace MultiGed
             System.Text.StringBuilder temp = new System.Text.StringBuilder(255);
             // Values longer than 254 characters come back truncated, and a missing key gives an
             // empty string.
-            int i = GetPrivateProfileString(Section, Key, "", temp, 255, this.cesta);
+            GetPrivateProfileString(Section, Key, "", temp, 255, this.cesta);
             return temp.ToString();
         }
         
@@ -74,7 +74,7 @@ namespace MultiGed
             // STAN_VSE throws here.
             char velke_pis_Z = s[s.Length-1];
 
-            char i, j;
+            char i;
             // Station letters run from 'A' to that last letter, with one [stanice] and
             // [sude_cesty] key per letter.
             for (i = 'A'; i <= velke_pis_Z; i++)
@@ -87,8 +87,7 @@ namespace MultiGed
                 // pridej_hranu adds the reverse edge as "L".
                 foreach (char ch in s)
                 {
-                    j = ch;
-                    this.mapa_oblasti.pridej_hranu(new uzel(i.ToString()), new uzel(j.ToString()), hrana.smer_sudy);
+                    this.mapa_oblasti.pridej_hranu(new uzel(i.ToString()), new uzel(ch.ToString()), hrana.smer_sudy);
                 }
             }
             
@@ -98,10 +97,10 @@ namespace MultiGed
             // POCET_USEKU.
             for (i = (char)0; i < pocet_JD; i++)
             {
-                s = IniReadValue("useky", ((int)i+1).ToString());
+                s = IniReadValue("useky", (i + 1).ToString());
                 if (s.Length > 0)
                     this.pocit_JD.vzdalenosti.Add(s);
-                s = IniReadValue("rychlosti", ((int)i + 1).ToString());
+                s = IniReadValue("rychlosti", (i + 1).ToString());
                 if (s.Length > 0)
                     this.pocit_JD.rychlosti.Add(s);
             }
@@ -462,13 +461,11 @@ namespace MultiGed
 		
 		    // The section speed is capped at the train's maximum speed.
 		    if(max_rychlost < vsechna_rychlost)
-			    vsechna_rychlost = (double)max_rychlost;
+			    vsechna_rychlost = max_rychlost;
 		
 		
-		    double rychlost_pohybu = vsechna_rychlost;
 		    // An unlisted section leaves the speed at 0, so the result is infinity or NaN.
-		    double jizdni_doba = delka / rychlost_pohybu;		
-		    return jizdni_doba;	
+		    return delka / vsechna_rychlost;
 	    }
     }
 }

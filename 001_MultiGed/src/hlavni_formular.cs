@@ -60,7 +60,7 @@ namespace MultiGed
 
         public string vrat_nazev_schema()
         {
-            return Path.Combine(pracovniAdresar, "data", oblast_.nazev + ".png").ToString();
+            return Path.Combine(pracovniAdresar, "data", oblast_.nazev + ".png");
         }
 
         private void SetZmenenaData(bool zmd, string filename)
@@ -546,8 +546,7 @@ namespace MultiGed
                 // radkyVlaku and does not depend on sort order.
                 string ID = dgvr.Cells[10].Value.ToString();
                 novy_vlak frm = new novy_vlak(typ);
-                radek oldRadek = null;
-                oldRadek = vrat_radek_dle_ID(ID);
+                radek oldRadek = vrat_radek_dle_ID(ID);
 
                 setNovyVlakDlgDleRadku(frm, oldRadek);
                 if (frm.ShowDialog() == DialogResult.OK)
@@ -730,6 +729,7 @@ namespace MultiGed
                 editovat_menu.Enabled = kopirovat_menu.Enabled = false;
                 return;
             }
+            else
             {
                 editovat_menu.Enabled = kopirovat_menu.Enabled = true;
                 return;

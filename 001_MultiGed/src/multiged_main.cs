@@ -526,7 +526,6 @@ namespace MultiGed {
 					g.DrawLine(p_cark, ((i * 60) + 30) * min_pix, r.y1, ((i * 60) + 30) * min_pix, r.y2);
 					g.DrawLine(p_obyc, ((i * 60) + 40) * min_pix, r.y1, ((i * 60) + 40) * min_pix, r.y2);
 					g.DrawLine(p_obyc, ((i * 60) + 50) * min_pix, r.y1, ((i * 60) + 50) * min_pix, r.y2);
-					g.MeasureString(i.ToString(), font_tuc);
 					g.DrawString(i.ToString(), font_tuc10, System.Drawing.Brushes.BurlyWood, i * 60 * min_pix, 0);
 				}
 				if ((r.kfg & 16) > 0 && (r.kfg & 1) > 0) {
@@ -568,8 +567,7 @@ namespace MultiGed {
 		}
 
 		private int vrat_polohu_casu(int cas) {
-			int dx = cas * min_pix;
-			return dx;
+			return cas * min_pix;
 		}		
 
 		void vykresli_vlak(System.Drawing.Graphics g, radek vlak) {

@@ -73,7 +73,6 @@ namespace MultiGed
             stan_mimor.Items.Clear();
             stanice.Items.Clear();
 
-            hlavni_formular.staticVar.vrat_stanice();
             String obj = "";
             foreach (char c in STAN_SPEC_MIMO)
             {
@@ -100,8 +99,7 @@ namespace MultiGed
 
             char_vlaku.SelectedIndex = SEL_CHAR_ZVNEJSKU;
 
-            String tmp = hlavni_formular.staticVar.vrat_nazev_schema();
-            schema.Load(tmp);
+            schema.Load(hlavni_formular.staticVar.vrat_nazev_schema());
             jede.SelectedIndex = 0;
 
             napoveda_mys.SetToolTip(label_nove_cislo_vlaku, "Nové číslo vlaku, nemění-li se u vlaku číslo, nevyplněno." +
@@ -477,8 +475,7 @@ namespace MultiGed
             }
             if (checkCilLv.Checked && stan_kon_Lv.SelectedIndex > -1)
             {
-                conv = conv_obj_2_kod(stan_kon_Lv.SelectedItem);
-                data.stanice_kon_Lv = conv;
+                data.stanice_kon_Lv = conv_obj_2_kod(stan_kon_Lv.SelectedItem);
             }
             else 
             {
@@ -555,7 +552,7 @@ namespace MultiGed
                     DataGridViewComboBoxCell combobox_bunka = (DataGridViewComboBoxCell)rad_tabulky.Cells[0];
                     // Station letters are taken from the row's combobox item index, so the column
                     // items must stay in stan_vse alphabetical order.
-                    data.trasa_vlaku += conv_index_2_pismeno(combobox_bunka.Items.IndexOf(rad_tabulky.Cells[0].Value)).ToString();
+                    data.trasa_vlaku += conv_index_2_pismeno(combobox_bunka.Items.IndexOf(rad_tabulky.Cells[0].Value));
                     // Times are padded to two digits. A value of 100 or more would make the record
                     // longer than 5 characters and shift every later record.
                     data.trasa_vlaku += rad_tabulky.Cells[1].Value.ToString().PadLeft(2, '0');
@@ -681,7 +678,7 @@ namespace MultiGed
                         max_uvratu = 1;
                     else
                         max_uvratu = 0;
-                    if (uvrati > max_uvratu || uvrati > max_uvratu)
+                    if (uvrati > max_uvratu)
                     {
                         jizdni_rad.Rows.Clear();
                         MessageBox.Show(String.Format("Nelze provést tolik úvratí! (nalezeno = {0}, max = {1})", uvrati, max_uvratu) , "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -736,18 +733,15 @@ namespace MultiGed
 
                     // Row j of the grid holds route node j+1, so the origin node mp[0] gets no
                     // row.
-                    int j = 0;
                     jizdni_rad.Rows.Clear();
                     jizdni_rad.Rows.Add(mp.Count - 1);
-                    j = 1;
-                    String pom = mp[0].uzel.nazev;
+                    int j = 1;
                     foreach (DataGridViewRow rad_tabulky in jizdni_rad.Rows)
                     {
                         if (!rad_tabulky.IsNewRow)
                         {
                             DataGridViewComboBoxCell combobox_bunka = (DataGridViewComboBoxCell)rad_tabulky.Cells[0];
                             combobox_bunka.Value = combobox_bunka.Items[conv_pismeno_2_index(mp[j].uzel.nazev)];
-                            pom = mp[j].uzel.nazev;
                             rad_tabulky.Cells[1].Value = "0";
 
                             // Stopping trains get a default dwell of 1 at every station except
